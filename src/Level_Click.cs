@@ -22,7 +22,7 @@ public class Level_Click : MonoBehaviour
         
         // The sibling index under Scrollview is used as the level number, so the order of its
         // children decides which level opens.
-        if (transform.GetSiblingIndex() <= PlayerPrefs.GetInt("Level"))
+        if (transform.GetSiblingIndex() <= PlayerPrefs.GetInt("Level", 1))
         {
             AudioManager.am_instance.ButtonSound();
             print("Level Click "+transform.GetSiblingIndex());

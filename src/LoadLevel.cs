@@ -5621,7 +5621,7 @@ public class LoadLevel: MonoBehaviour {
 				Alphabet[6].text = "T";
 				Alphabet[7].text = "R";
 				Alphabet[8].text = "S";
-				Alphabet[9].text = "P";
+				Alphabet[9].text = "E";
 				break;
 			}
 			
@@ -5987,7 +5987,7 @@ public class LoadLevel: MonoBehaviour {
 				Alphabet[6].text = "C";
 				Alphabet[7].text = "A";
 				Alphabet[8].text = "R";
-				Alphabet[9].text = "P";
+				Alphabet[9].text = "T";
 				break;
 			}
 			
