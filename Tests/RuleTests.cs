@@ -48,6 +48,16 @@ public class RuleTests : Playing
     }
 
     [Fact]
+    public void RemovalWithNoDecoyLeftSpendsNothingAndHidesTheDeleteBox()
+    {
+        Open(1, 1, 1000);
+        Spell("WPR");
+        Enter("delete", "delete yes", "delete", "delete yes");
+        Assert.Equal(950, Gp.coin);
+        Assert.False(Gp.DeleteBox.activeSelf);
+    }
+
+    [Fact]
     public void NextAfterTheLastLevelOpensTheGrid()
     {
         Open(300, 300, 100);

@@ -263,13 +263,18 @@ public class GamePlay : MonoBehaviour
         if (coin >= 50)
         {
             print("delete");
-            coin -= 50;
-            PlayerPrefs.SetInt("Coin", coin);
+            int removed = deleteCounter;
             GenerateRandomValue();
+            // Coins are spent only when a tile was removed.
+            if (deleteCounter > removed)
+            {
+                coin -= 50;
+                PlayerPrefs.SetInt("Coin", coin);
+            }
 
-            // The Delete box hides after 10 - NoOfWord removals. For example, a 6-letter answer
-            // leaves 4 removable tiles.
-            if (deleteCounter == (10 - NoOfWord))
+            // The Delete box hides after 10 - NoOfWord removals, for example 4 for a 6-letter
+            // answer, or once no tile is left to remove.
+            if (deleteCounter == (10 - NoOfWord) || deleteCounter == removed)
             {
                 DeleteBox.SetActive(false);
             }
