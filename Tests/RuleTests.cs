@@ -48,13 +48,14 @@ public class RuleTests : Playing
     }
 
     [Fact]
-    public void RemovalWithNoDecoyLeftSpendsNothingAndHidesTheDeleteBox()
+    public void RemovalWithNoDecoyLeftSpendsNothingAndWorksAgainAfterReset()
     {
         Open(1, 1, 1000);
-        Spell("WPR");
-        Enter("delete", "delete yes", "delete", "delete yes");
+        Spell("WPRS");
+        Enter("delete", "delete yes");
+        Assert.Equal(1000, Gp.coin);
+        Enter("reset", "delete", "delete yes");
         Assert.Equal(950, Gp.coin);
-        Assert.False(Gp.DeleteBox.activeSelf);
     }
 
     [Fact]

@@ -272,9 +272,9 @@ public class GamePlay : MonoBehaviour
                 PlayerPrefs.SetInt("Coin", coin);
             }
 
-            // The Delete box hides after 10 - NoOfWord removals, for example 4 for a 6-letter
-            // answer, or once no tile is left to remove.
-            if (deleteCounter == (10 - NoOfWord) || deleteCounter == removed)
+            // The Delete box hides after 10 - NoOfWord removals. For example, a 6-letter answer
+            // leaves 4 removable tiles.
+            if (deleteCounter == (10 - NoOfWord))
             {
                 DeleteBox.SetActive(false);
             }
