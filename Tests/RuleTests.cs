@@ -59,6 +59,16 @@ public class RuleTests : Playing
     }
 
     [Fact]
+    public void RemovalHidesTheDeleteBoxWhenTheDecoysLeftShareALetterWithTheAnswer()
+    {
+        Open(3, 3, 1000);
+        Enter("delete", "delete yes", "delete", "delete yes");
+        Assert.Equal("E T W E I T R  T E", Tiles());
+        Assert.Equal(950, Gp.coin);
+        Assert.False(Gp.DeleteBox.activeSelf);
+    }
+
+    [Fact]
     public void NextAfterTheLastLevelOpensTheGrid()
     {
         Open(300, 300, 100);

@@ -272,9 +272,10 @@ public class GamePlay : MonoBehaviour
                 PlayerPrefs.SetInt("Coin", coin);
             }
 
-            // The Delete box hides after 10 - NoOfWord removals. For example, a 6-letter answer
-            // leaves 4 removable tiles.
-            if (deleteCounter == (10 - NoOfWord))
+            // The Delete box hides after 10 - NoOfWord removals, for example 4 for a 6-letter
+            // answer, or when no tile is left to remove while no tile is picked, since a decoy
+            // may share a letter with the answer.
+            if (deleteCounter == (10 - NoOfWord) || (deleteCounter == removed && currentIndex == 0))
             {
                 DeleteBox.SetActive(false);
             }
