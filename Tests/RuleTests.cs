@@ -59,10 +59,24 @@ public class RuleTests : Playing
     }
 
     [Fact]
+    public void RemovedTilesStayRemovedAfterResetAndAWrongAnswerButNotInTheNextVisit()
+    {
+        Open(1, 1, 1000);
+        Enter("delete", "delete yes");
+        string removed = Tiles();
+        Enter("tile 1", "reset");
+        Assert.Equal(removed, Tiles());
+        Spell("GOOGEL");
+        Assert.Equal(removed, Tiles());
+        Enter("levels", "level 1", "reset");
+        Assert.Equal("G W P O E L O R S G", Tiles());
+    }
+
+    [Fact]
     public void RemovalHidesTheDeleteBoxWhenTheDecoysLeftShareALetterWithTheAnswer()
     {
         Open(3, 3, 1000);
-        Enter("delete", "delete yes", "delete", "delete yes");
+        Enter("delete", "delete yes");
         Assert.Equal("E T W E I T R  T E", Tiles());
         Assert.Equal(950, Gp.coin);
         Assert.False(Gp.DeleteBox.activeSelf);

@@ -46,6 +46,11 @@ public class GamePlay : MonoBehaviour
     {
         _instance = this;
         level = Button_Click._instance.tempLevel;
+        // Removal marks belong to this visit of the level, as deleteCounter does.
+        for (int i = 0; i < 10; i++)
+        {
+            PlayerPrefs.DeleteKey("Alphabet" + i);
+        }
         // A first run starts with 100 coins.
         coin = PlayerPrefs.GetInt("Coin",100);
 
@@ -197,6 +202,7 @@ public class GamePlay : MonoBehaviour
 
             // level is unchanged on this path, so the same level is set up again.
             loadLevel._instance.Level(level);
+            KeepRemovedTiles();
 
             adCounter++;
             // Every fifth wrong answer shows an interstitial. adCounter is not saved, so it starts
@@ -273,9 +279,9 @@ public class GamePlay : MonoBehaviour
             }
 
             // The Delete box hides after 10 - NoOfWord removals, for example 4 for a 6-letter
-            // answer, or when no tile is left to remove while no tile is picked, since a decoy
+            // answer, or once no tile is left to remove while no tile is picked, since a decoy
             // may share a letter with the answer.
-            if (deleteCounter == (10 - NoOfWord) || (deleteCounter == removed && currentIndex == 0))
+            if (deleteCounter == (10 - NoOfWord) || (currentIndex == 0 && !DecoyLeft()))
             {
                 DeleteBox.SetActive(false);
             }
@@ -301,7 +307,8 @@ public class GamePlay : MonoBehaviour
                 {
 
                     Alphabets.transform.GetChild(j).GetChild(0).GetComponent<UILabel>().text = string.Empty;
-                    // These marks are cleared when the level is completed.
+                    // These marks keep the tile empty when Reset or a wrong answer sets the tiles
+                    // back, and are cleared when the level is opened or completed.
                     PlayerPrefs.SetString("Alphabet" + j, "Empty");
                     deleteCounter++;
                     // Removes at most one tile per call.
@@ -340,6 +347,35 @@ public class GamePlay : MonoBehaviour
             }
         }
         return false;
+    }
+
+    /// <summary>
+    /// Whether a tile that Delete may remove is still shown.
+    /// </summary>
+    private bool DecoyLeft()
+    {
+        for (int j = 0; j < 10; j++)
+        {
+            if (!isRightAnswer(j))
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Empties again the tiles removed with coins, after Level has set all ten back.
+    /// </summary>
+    private void KeepRemovedTiles()
+    {
+        for (int j = 0; j < 10; j++)
+        {
+            if (PlayerPrefs.GetString("Alphabet" + j) == "Empty")
+            {
+                Alphabets.transform.GetChild(j).GetChild(0).GetComponent<UILabel>().text = string.Empty;
+            }
+        }
     }
 
     /// <summary>
@@ -384,6 +420,7 @@ public class GamePlay : MonoBehaviour
             PlayerPrefs.DeleteKey("Answer"+i);
         }
         loadLevel._instance.Level(level);
+        KeepRemovedTiles();
     }
     
     public void Level_Button()

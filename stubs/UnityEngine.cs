@@ -249,6 +249,11 @@ namespace UnityEngine
             values[key] = value;
         }
 
+        public static string GetString(string key, string defaultValue = "")
+        {
+            return values.TryGetValue(key, out object value) && value is string text ? text : defaultValue;
+        }
+
         public static void SetString(string key, string value)
         {
             values[key] = value;
