@@ -115,9 +115,9 @@ public class GamePlay : MonoBehaviour
         {
             print("get word");
             // Answer boxes begin at child 1, so slot n is child n + 1.
-            AnswerParent.transform.GetChild(currentIndex+1).GetChild(0).GetComponent<UILabel>().text = string.Empty+word.text;
+            AnswerParent.transform.GetChild(currentIndex+1).GetChild(0).GetComponent<UILabel>().text = word.text;
             FilledAnswer += word.text;
-            PlayerPrefs.SetString("Answer"+currentIndex,word.text.ToString());
+            PlayerPrefs.SetString("Answer"+currentIndex,word.text);
             currentIndex++;
             word.text = string.Empty;
 
