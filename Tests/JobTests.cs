@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test for each job in shared/JOBS.md, pressing the buttons of the scenes the start builds.
+/// One test for each job the game offers, pressing the buttons of the scenes the start builds.
 /// </summary>
 public class JobTests : Playing
 {
